@@ -28,7 +28,7 @@ namespace IdReply
 				return System.Activator.CreateInstance(typeof(TIdReply), ACollection);
 			}
 	
-			public override object __n44d8890f883820620ec58307(Borland.Vcl.Classes.TCollection ACollection, IdReply.TIdReplies AReplyTexts)
+			public virtual object __n44d8890f883820620ec58307(Borland.Vcl.Classes.TCollection ACollection, IdReply.TIdReplies AReplyTexts)
 			{
 				return System.Activator.CreateInstance(typeof(TIdReply), ACollection, AReplyTexts);
 			}

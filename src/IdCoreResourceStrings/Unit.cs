@@ -1,0 +1,6 @@
+namespace IdCoreResourceStrings
+{
+    public class Unit
+    {
+    }
+}

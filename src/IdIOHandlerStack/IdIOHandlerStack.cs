@@ -1,0 +1,8 @@
+namespace IdIOHandlerStack
+{
+    internal partial class TIdConnectThread
+    {
+        public TIdConnectThread(bool CreateSuspended) : base(CreateSuspended) {}
+        protected internal partial class df {public static df hp;}
+    }
+}
