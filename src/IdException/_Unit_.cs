@@ -763,9 +763,9 @@ namespace IdStackDotNet {
                         System.Net.Sockets.Socket.Select(((AReadList as IdStackDotNet.TIdSocketListDotNet).Sockets as IList), ((AWriteList as IdStackDotNet.TIdSocketListDotNet).Sockets as IList), ((AExceptList as IdStackDotNet.TIdSocketListDotNet).Sockets as IList), Int32.MaxValue);
                     } else {
                         // ATimeout is in milliseconds and Socket.Select takes microseconds, so 250
-                        // becomes 250000. Any value above Int32.MaxValue / 1000 (2147483)
-                        // overflows in this multiply.
-                        System.Net.Sockets.Socket.Select(((AReadList as IdStackDotNet.TIdSocketListDotNet).Sockets as IList), ((AWriteList as IdStackDotNet.TIdSocketListDotNet).Sockets as IList), ((AExceptList as IdStackDotNet.TIdSocketListDotNet).Sockets as IList), ATimeout * 1000);
+                        // becomes 250000. Any value above Int32.MaxValue / 1000 (2147483) is
+                        // capped at Int32.MaxValue, as long as Socket.Select waits.
+                        System.Net.Sockets.Socket.Select(((AReadList as IdStackDotNet.TIdSocketListDotNet).Sockets as IList), ((AWriteList as IdStackDotNet.TIdSocketListDotNet).Sockets as IList), ((AExceptList as IdStackDotNet.TIdSocketListDotNet).Sockets as IList), (int) Math.Min(ATimeout * 1000L, Int32.MaxValue));
                     }
                     int found;
                     // Socket.Select has already left only the ready sockets in each list. A
