@@ -12,8 +12,8 @@ class Program
 {
     static void Main()
     {
-        var error = (EIdSocketError) EIdSocketError.ay.fj.__nc50cd31e4c3bc72543aaac65(10061, "Connection refused", (IdStackConsts.dk) 0);
-        Console.WriteLine($"built {error.GetType().Name}: code {error.ErrorCode}, \"{error.Message}\"");
+        var error = (Exception) EIdTFTPFileNotFound.bd.fo.__n44d8890f883820620ec58307("no such file");
+        Console.WriteLine($"built {error.GetType().Name}: \"{error.Message}\"");
 
         Console.Write("class reference chain:");
         for (__na21253d601aa31a4612b438b cref = EIdTFTPFileNotFound.bd.fo; cref != null; cref = cref.FClassParent)

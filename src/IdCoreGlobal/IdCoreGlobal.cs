@@ -6,7 +6,7 @@ namespace IdCoreGlobal
     {
         /// <summary>
         /// AInitialState starts the event signalled; AManualReset keeps it signalled until it is
-        /// reset, where else each wait resets it.
+        /// reset, else each wait resets it.
         /// </summary>
         public TIdLocalEvent(bool AInitialState, bool AManualReset) : base(AManualReset, AInitialState) {}
         public partial class bt {public static bt ge;}
