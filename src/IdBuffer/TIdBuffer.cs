@@ -1,6 +1,5 @@
 namespace IdBuffer
 {
-    using IdException;
     using IdGlobal;
 
     public partial class TIdBuffer

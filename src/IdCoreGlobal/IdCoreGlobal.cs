@@ -1,7 +1,5 @@
 namespace IdCoreGlobal
 {
-    using IdException;
-
     public partial class TIdLocalEvent
     {
         /// <summary>

@@ -1,7 +1,5 @@
 namespace IdIntercept
 {
-    using IdException;
-
     public partial class EIdInterceptCircularLink
     {
         public EIdInterceptCircularLink(string AMsg) : base(AMsg) {}

@@ -1,7 +1,5 @@
 namespace IdReply
 {
-    using IdException;
-
     public partial class TIdReply
     {
         protected readonly TIdReplies FReplyTexts;

@@ -1,7 +1,5 @@
 namespace IdSocketHandle
 {
-    using IdException;
-
     /// <summary>
     /// The collection of socket handles that a component owns.
     /// </summary>

@@ -1,7 +1,5 @@
 namespace IdStream
 {
-    using IdException;
-
     public partial class TIdStream
     {
         protected readonly Borland.Vcl.Classes.TStream FStream;
