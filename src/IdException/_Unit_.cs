@@ -728,7 +728,6 @@ namespace IdStack {
 }
 namespace IdStackDotNet {
     using IdException;
-    using System.Collections;
     using System.Net.Sockets;
     public partial class TIdSocketListDotNet : IdStack.TIdSocketList {
         [CLSCompliant(false)]
@@ -755,28 +754,21 @@ namespace IdStackDotNet {
             /// </summary>
             public override bool Select(IdStack.TIdSocketList AReadList, IdStack.TIdSocketList AWriteList, IdStack.TIdSocketList AExceptList, [In, DefaultParameterValue(-2)] int ATimeout) {
                 bool result;
-                System.Exception error;
                 try {
                     // -2 is the default timeout. It is passed on as Int32.MaxValue microseconds,
                     // so the wait is as long as Socket.Select allows.
                     if (ATimeout == -2) {
-                        System.Net.Sockets.Socket.Select(((AReadList as IdStackDotNet.TIdSocketListDotNet).Sockets as IList), ((AWriteList as IdStackDotNet.TIdSocketListDotNet).Sockets as IList), ((AExceptList as IdStackDotNet.TIdSocketListDotNet).Sockets as IList), Int32.MaxValue);
+                        System.Net.Sockets.Socket.Select((AReadList as IdStackDotNet.TIdSocketListDotNet).Sockets, (AWriteList as IdStackDotNet.TIdSocketListDotNet).Sockets, (AExceptList as IdStackDotNet.TIdSocketListDotNet).Sockets, Int32.MaxValue);
                     } else {
                         // ATimeout is in milliseconds and Socket.Select takes microseconds, so 250
                         // becomes 250000. Any value above Int32.MaxValue / 1000 (2147483) is
                         // capped at Int32.MaxValue, as long as Socket.Select waits.
-                        System.Net.Sockets.Socket.Select(((AReadList as IdStackDotNet.TIdSocketListDotNet).Sockets as IList), ((AWriteList as IdStackDotNet.TIdSocketListDotNet).Sockets as IList), ((AExceptList as IdStackDotNet.TIdSocketListDotNet).Sockets as IList), (int) Math.Min(ATimeout * 1000L, Int32.MaxValue));
+                        System.Net.Sockets.Socket.Select((AReadList as IdStackDotNet.TIdSocketListDotNet).Sockets, (AWriteList as IdStackDotNet.TIdSocketListDotNet).Sockets, (AExceptList as IdStackDotNet.TIdSocketListDotNet).Sockets, (int) Math.Min(ATimeout * 1000L, Int32.MaxValue));
                     }
-                    int found;
                     // Socket.Select has already left only the ready sockets in each list. A
                     // non-zero count in any list therefore means at least one socket is ready. If
                     // all three lists are empty, the wait ran out.
-                    if ((((AReadList as IdStackDotNet.TIdSocketListDotNet).Sockets as ICollection).Count > 0) || (((AWriteList as IdStackDotNet.TIdSocketListDotNet).Sockets as ICollection).Count > 0) || (((AExceptList as IdStackDotNet.TIdSocketListDotNet).Sockets as ICollection).Count > 0)) {
-                        found = 1;
-                    } else {
-                        found = 0;
-                    }
-                    result = (found != 0);
+                    result = ((AReadList as IdStackDotNet.TIdSocketListDotNet).Sockets.Count > 0) || ((AWriteList as IdStackDotNet.TIdSocketListDotNet).Sockets.Count > 0) || ((AExceptList as IdStackDotNet.TIdSocketListDotNet).Sockets.Count > 0);
                 } catch (System.ArgumentNullException e) {
                     // The runtime's current-exception slot is set while this handler runs and
                     // cleared before leaving it, so the slot holds this exception only inside the
@@ -786,8 +778,7 @@ namespace IdStackDotNet {
                     Borland.Delphi.System.Unit.__n27183e02080b4dd4d85181a9 = null;
                 } catch (System.Exception e) {
                     Borland.Delphi.System.Unit.__n27183e02080b4dd4d85181a9 = e;
-                    error = e;
-                    throw IdStackDotNet.Unit.Throw(error);
+                    throw IdStackDotNet.Unit.Throw(e);
                 }
                 return result;
             }
