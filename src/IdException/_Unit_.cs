@@ -23,7 +23,6 @@ namespace IdException {
                 // child to parent.
                 FInstanceTypeHandle = typeof(EIdSocketError).TypeHandle;
                 FClassParent = EIdException.c.dp;
-                return ;
             }
             /// <summary>
             /// This overload takes an error code, a message and a value of type dk. It is virtual,
@@ -65,7 +64,6 @@ namespace IdException {
                 // The parent descriptor is the EIdSocketError one, which matches the class
                 // inheritance of EIdNotASocket.
                 FClassParent = IdException.EIdSocketError.ay.fj;
-                return ;
             }
             /// <summary>
             /// This overrides the error-code overload, so creating through the EIdSocketError
@@ -96,7 +94,6 @@ namespace IdException {
             public ba () {
                 FInstanceTypeHandle = typeof(EIdThreadMgrError).TypeHandle;
                 FClassParent = EIdException.c.dp;
-                return ;
             }
             public override object __n44d8890f883820620ec58307(string AMsg) {
                 return new IdException.EIdThreadMgrError(AMsg);
@@ -122,7 +119,6 @@ namespace IdException {
                 // The parent is the EIdThreadMgrError descriptor, which matches
                 // EIdThreadClassNotSpecified deriving from it.
                 FClassParent = IdException.EIdThreadMgrError.ba.fl;
-                return ;
             }
             public override object __n44d8890f883820620ec58307(string AMsg) {
                 return new IdException.EIdThreadClassNotSpecified(AMsg);
@@ -146,7 +142,6 @@ namespace IdException {
             public bc () {
                 FInstanceTypeHandle = typeof(EIdTFTPException).TypeHandle;
                 FClassParent = EIdException.c.dp;
-                return ;
             }
             public override object __n44d8890f883820620ec58307(string AMsg) {
                 return new IdException.EIdTFTPException(AMsg);
@@ -171,7 +166,6 @@ namespace IdException {
                 FInstanceTypeHandle = typeof(EIdTFTPFileNotFound).TypeHandle;
                 // Every TFTP error descriptor names the EIdTFTPException descriptor as its parent.
                 FClassParent = IdException.EIdTFTPException.bc.fn;
-                return ;
             }
             public override object __n44d8890f883820620ec58307(string AMsg) {
                 return new IdException.EIdTFTPFileNotFound(AMsg);
@@ -195,7 +189,6 @@ namespace IdException {
             public be () {
                 FInstanceTypeHandle = typeof(EIdTFTPAccessViolation).TypeHandle;
                 FClassParent = IdException.EIdTFTPException.bc.fn;
-                return ;
             }
             public override object __n44d8890f883820620ec58307(string AMsg) {
                 return new IdException.EIdTFTPAccessViolation(AMsg);
@@ -219,7 +212,6 @@ namespace IdException {
             public bf () {
                 FInstanceTypeHandle = typeof(EIdTFTPAllocationExceeded).TypeHandle;
                 FClassParent = IdException.EIdTFTPException.bc.fn;
-                return ;
             }
             public override object __n44d8890f883820620ec58307(string AMsg) {
                 return new IdException.EIdTFTPAllocationExceeded(AMsg);
@@ -243,7 +235,6 @@ namespace IdException {
             public bg () {
                 FInstanceTypeHandle = typeof(EIdTFTPIllegalOperation).TypeHandle;
                 FClassParent = IdException.EIdTFTPException.bc.fn;
-                return ;
             }
             public override object __n44d8890f883820620ec58307(string AMsg) {
                 return new IdException.EIdTFTPIllegalOperation(AMsg);
@@ -267,7 +258,6 @@ namespace IdException {
             public bh () {
                 FInstanceTypeHandle = typeof(EIdTFTPUnknownTransferID).TypeHandle;
                 FClassParent = IdException.EIdTFTPException.bc.fn;
-                return ;
             }
             public override object __n44d8890f883820620ec58307(string AMsg) {
                 return new IdException.EIdTFTPUnknownTransferID(AMsg);
@@ -291,7 +281,6 @@ namespace IdException {
             public bi () {
                 FInstanceTypeHandle = typeof(EIdTFTPFileAlreadyExists).TypeHandle;
                 FClassParent = IdException.EIdTFTPException.bc.fn;
-                return ;
             }
             public override object __n44d8890f883820620ec58307(string AMsg) {
                 return new IdException.EIdTFTPFileAlreadyExists(AMsg);
@@ -315,7 +304,6 @@ namespace IdException {
             public bj () {
                 FInstanceTypeHandle = typeof(EIdTFTPNoSuchUser).TypeHandle;
                 FClassParent = IdException.EIdTFTPException.bc.fn;
-                return ;
             }
             public override object __n44d8890f883820620ec58307(string AMsg) {
                 return new IdException.EIdTFTPNoSuchUser(AMsg);
@@ -339,7 +327,6 @@ namespace IdException {
             public bk () {
                 FInstanceTypeHandle = typeof(EIdTFTPOptionNegotiationFailed).TypeHandle;
                 FClassParent = IdException.EIdTFTPException.bc.fn;
-                return ;
             }
             public override object __n44d8890f883820620ec58307(string AMsg) {
                 return new IdException.EIdTFTPOptionNegotiationFailed(AMsg);
@@ -363,7 +350,6 @@ namespace IdException {
             public bl () {
                 FInstanceTypeHandle = typeof(EIdIcmpException).TypeHandle;
                 FClassParent = EIdException.c.dp;
-                return ;
             }
             public override object __n44d8890f883820620ec58307(string AMsg) {
                 return new IdException.EIdIcmpException(AMsg);
@@ -387,7 +373,6 @@ namespace IdException {
             public bm () {
                 FInstanceTypeHandle = typeof(EIdSetSizeExceeded).TypeHandle;
                 FClassParent = EIdException.c.dp;
-                return ;
             }
             public override object __n44d8890f883820620ec58307(string AMsg) {
                 return new IdException.EIdSetSizeExceeded(AMsg);
@@ -411,7 +396,6 @@ namespace IdException {
             public bn () {
                 FInstanceTypeHandle = typeof(EIdMessageException).TypeHandle;
                 FClassParent = EIdException.c.dp;
-                return ;
             }
             public override object __n44d8890f883820620ec58307(string AMsg) {
                 return new IdException.EIdMessageException(AMsg);
@@ -435,7 +419,6 @@ namespace IdException {
             public bo () {
                 FInstanceTypeHandle = typeof(EIdBlockingNotSupported).TypeHandle;
                 FClassParent = EIdException.c.dp;
-                return ;
             }
             public override object __n44d8890f883820620ec58307(string AMsg) {
                 return new IdException.EIdBlockingNotSupported(AMsg);
@@ -459,7 +442,6 @@ namespace IdException {
             public bp () {
                 FInstanceTypeHandle = typeof(EIdResolveError).TypeHandle;
                 FClassParent = IdException.EIdSocketError.ay.fj;
-                return ;
             }
             /// <summary>
             /// EIdResolveError derives from EIdSocketError, so this descriptor also supports the
@@ -490,7 +472,6 @@ namespace IdException {
             public bq () {
                 FInstanceTypeHandle = typeof(EIdReverseResolveError).TypeHandle;
                 FClassParent = IdException.EIdSocketError.ay.fj;
-                return ;
             }
             /// <summary>
             /// The reverse-resolve error also keeps the error-code overload, which it takes from
@@ -521,7 +502,6 @@ namespace IdException {
             public br () {
                 FInstanceTypeHandle = typeof(EIdSchedulerException).TypeHandle;
                 FClassParent = EIdException.c.dp;
-                return ;
             }
             public override object __n44d8890f883820620ec58307(string AMsg) {
                 return new IdException.EIdSchedulerException(AMsg);
@@ -547,7 +527,6 @@ namespace IdException {
                 // The parent is the scheduler-exception descriptor, which matches the class
                 // inheritance.
                 FClassParent = IdException.EIdSchedulerException.br.gc;
-                return ;
             }
             public override object __n44d8890f883820620ec58307(string AMsg) {
                 return new IdException.EIdSchedulerMaxThreadsExceeded(AMsg);
@@ -575,7 +554,6 @@ namespace IdCoreGlobal {
             public bt () {
                 FInstanceTypeHandle = typeof(TIdLocalEvent).TypeHandle;
                 FClassParent = Borland.Vcl.SyncObjs.TEvent.__nd0764dd625dbe17bd52015bf.__nb235c1e93c71e7796b98d39c;
-                return ;
             }
             /// <summary>
             /// Creates the event. Both flags default to false, so with no arguments the event
@@ -597,7 +575,6 @@ namespace IdCoreGlobal {
             public bu () {
                 FInstanceTypeHandle = typeof(EIdCorruptServicesFile).TypeHandle;
                 FClassParent = IdException.EIdException.c.dp;
-                return ;
             }
             public override object __n44d8890f883820620ec58307(string AMsg) {
                 return new IdCoreGlobal.EIdCorruptServicesFile(AMsg);
@@ -622,7 +599,6 @@ namespace IdCoreGlobal {
                 FInstanceTypeHandle = typeof(TIdExtList).TypeHandle;
                 // The parent is the TList class descriptor of the runtime library.
                 FClassParent = Borland.Vcl.Classes.TList.__n0e4d4525bb9617f3d90c531d.__nb235c1e93c71e7796b98d39c;
-                return ;
             }
             public override object __n44d8890f883820620ec58307() {
                 return new IdCoreGlobal.TIdExtList();
@@ -640,7 +616,6 @@ namespace IdCoreGlobal {
             public bw () {
                 FInstanceTypeHandle = typeof(TIdBaseStream).TypeHandle;
                 FClassParent = Borland.Vcl.Classes.TStream.__n1c0dd6dac780f440f92f6aac.__nb235c1e93c71e7796b98d39c;
-                return ;
             }
             /// <summary>
             /// TIdBaseStream is abstract. Activator.CreateInstance with nonPublic set to true still
@@ -666,7 +641,6 @@ namespace IdStack {
             /// </summary>
             public ca () {
                 FInstanceTypeHandle = typeof(TIdStack).TypeHandle;
-                return ;
             }
             public virtual object __n44d8890f883820620ec58307() {
                 // TIdStack is abstract. Creating an instance through this descriptor only works
@@ -689,7 +663,6 @@ namespace IdStackDotNet {
                 FInstanceTypeHandle = typeof(TIdStackDotNet).TypeHandle;
                 // The parent descriptor is the one for TIdStack, stored in gk.
                 FClassParent = IdStack.TIdStack.ca.gk;
-                return ;
             }
             public override object __n44d8890f883820620ec58307() {
                 return new IdStackDotNet.TIdStackDotNet();
@@ -711,7 +684,6 @@ namespace IdStack {
             /// </summary>
             public cc () {
                 FInstanceTypeHandle = typeof(TIdSocketList).TypeHandle;
-                return ;
             }
             public virtual object __n44d8890f883820620ec58307() {
                 return System.Activator.CreateInstance(typeof(IdStack.TIdSocketList), true);
@@ -741,7 +713,6 @@ namespace IdStackDotNet {
                 FInstanceTypeHandle = typeof(TIdSocketListDotNet).TypeHandle;
                 // The parent is the TIdSocketList descriptor, stored in gm.
                 FClassParent = IdStack.TIdSocketList.cc.gm;
-                return ;
             }
             public override object __n44d8890f883820620ec58307() {
                 return new IdStackDotNet.TIdSocketListDotNet();
@@ -801,7 +772,6 @@ namespace IdSocketHandle {
             public cf () {
                 FInstanceTypeHandle = typeof(TIdSocketHandles).TypeHandle;
                 FClassParent = Borland.Vcl.Classes.TOwnedCollection.__n8a68af197ef94bce945cea73.__nb235c1e93c71e7796b98d39c;
-                return ;
             }
             /// <summary>
             /// Each handle collection is created with the component that owns it.
@@ -822,7 +792,6 @@ namespace IdSocketHandle {
             public cg () {
                 FInstanceTypeHandle = typeof(TIdSocketHandle).TypeHandle;
                 FClassParent = Borland.Vcl.Classes.TCollectionItem.__n60825413b35711fca7359582.__nb235c1e93c71e7796b98d39c;
-                return ;
             }
             /// <summary>
             /// Each socket handle is created inside the collection that will hold it.
